@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Drawing;
-using Maticsoft.BLL;
 using Maticsoft.Model;
 using System.Data.OleDb;
 using System.Data.SqlClient;

@@ -1325,6 +1325,26 @@ namespace PingGuNet.cn.dallavo.www {
     public delegate void GetAgentInformationCompletedEventHandler(object sender, GetAgentInformationCompletedEventArgs e);
     
     [GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    public partial class GetAgentInformationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetAgentInformationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public GetAgentInformationResponseGetAgentInformationResult Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GetAgentInformationResponseGetAgentInformationResult)(this.results[0]));
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     public delegate void GetCarModelByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     
     [GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]

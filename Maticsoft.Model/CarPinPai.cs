@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+namespace Maticsoft.Model
+{
+    [DataContract]
+    public partial class CarPinPai
+    {
+        [DataMember]
+        public int brand_id { get; set; }
+        [DataMember]
+        public string brand_name { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+namespace Maticsoft.Model
+{
+    [DataContract]
+    public partial class WeiXius
+    {
+        [DataMember]
+        public long ID { get; set; }
+        [DataMember]
+        public string DepartmentMark { get; set; }
+        [DataMember]
+        public string ConsignNumber { get; set; }
+    }
+}
