@@ -8,8 +8,6 @@ namespace PingGuNet.Tests
     {
         public ServerFixture()
         {
-            // The server and its clients share Mono's thread pool, which grows by a thread a second.
-            System.Threading.ThreadPool.SetMinThreads(16, 16);
             global::PingGuNetService.Program.Open(new ConsignClient().Endpoint.Address.Uri.Port);
         }
     }

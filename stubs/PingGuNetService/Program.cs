@@ -25,6 +25,9 @@ namespace PingGuNetService
         public static void Open(int port)
         {
             Data.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"));
+            // Under Mono each open host holds thread-pool threads while it waits for requests; with
+            // fewer threads at hand the first calls wait until the pool has grown.
+            ThreadPool.SetMinThreads(64, 64);
             BasicHttpBinding binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, ReaderQuotas = XmlDictionaryReaderQuotas.Max };
             foreach (Type type in new[] { typeof(Service1), typeof(UsersService), typeof(YuanGongsService), typeof(PeiJiansService), typeof(WeixiusService), typeof(PhotosService), typeof(BaseDataService), typeof(ConsignService), typeof(DepartmentsService) })
             {
