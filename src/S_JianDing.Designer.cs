@@ -79,6 +79,7 @@ namespace PingGuNet
             this.Controls.Add(this.panel5);
             this.Name = "S_JianDing";
             this.Size = new System.Drawing.Size(600, 400);
+            this.Load += new System.EventHandler(this.S_JianDing_Load);
             this.panel5.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).EndInit();
             this.ResumeLayout(false);

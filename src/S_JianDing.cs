@@ -1,12 +1,23 @@
+using System;
+using System.Configuration;
 using System.Windows.Forms;
 using System.Drawing;
 using Maticsoft.Model;
+using PingGuNet.PingGuNetService;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 namespace PingGuNet
 {
     public partial class S_JianDing : UserControl
     {
+        private void S_JianDing_Load(object sender, EventArgs e)
+        {
+            ConsignClient client = new ConsignClient();
+            dataGridView2.AutoGenerateColumns = false;
+            dataGridView2.DataSource = client.GetList_Consign(ConfigurationManager.AppSettings["token"], ConfigurationManager.AppSettings["DepartmentMark"], "").Tables[0];
+            client.Close();
+        }
+
         private void panel5_Paint(object sender, PaintEventArgs e)
         {
             // Width and height are reduced by one because DrawRectangle covers one extra pixel, so
