@@ -175,17 +175,14 @@ namespace Microsoft.Office.Interop.Excel
         }
         public object Value2
         {
-            get { return Worksheet.Value(Row, Column); }
             set { Worksheet.Values[Tuple.Create(Row, Column)] = value; }
         }
         public object RowHeight
         {
-            get { return Worksheet.RowHeights[Row]; }
             set { for (int r = Row; r <= LastRow; r++) Worksheet.RowHeights[r] = Convert.ToDouble(value); }
         }
         public object ColumnWidth
         {
-            get { return Worksheet.ColumnWidths[Column]; }
             set { for (int c = Column; c <= LastColumn; c++) Worksheet.ColumnWidths[c] = Convert.ToDouble(value); }
         }
         public void Merge(object Across)

@@ -177,8 +177,7 @@ namespace Microsoft.Office.Interop.Word
         public ParagraphFormat ParagraphFormat = new ParagraphFormat();
         public string Text
         {
-            get { return Cell != null ? Cell.Text : Document.Text.Substring(Start, End - Start); }
-            set { if (Cell != null) Cell.Text = value; else Document.Replace(Start, End, value); }
+            set { Cell.Text = value; }
         }
         public void Select()
         {
