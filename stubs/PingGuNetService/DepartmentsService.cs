@@ -1,3 +1,4 @@
+// Part of the stand-in for the PingGuNetService server (see Program.cs): the IDepartments service.
 using System.Drawing;
 using System.ServiceModel;
 using Maticsoft.Model;

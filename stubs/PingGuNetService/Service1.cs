@@ -1,3 +1,4 @@
+// Part of the stand-in for the PingGuNetService server (see Program.cs): the IService1 service.
 using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;

@@ -1,3 +1,4 @@
+// Part of the stand-in for the PingGuNetService server (see Program.cs): the IUsers service.
 using System;
 using System.Collections.Generic;
 using System.Data;
