@@ -42,8 +42,10 @@ namespace PingGuNetService
         [OperationContract]
         public int Delete_Users(string token, string DepartmentMark, string Password, string UserName)
         {
-            if (!DepartmentPassword(DepartmentMark, Password)) return 0;
-            return Data.Delete("Users", Data.Is("DepartmentMark", DepartmentMark) + " AND " + Data.Is("UserName", UserName)) ? 1 : 0;
+            DataRow row = DepartmentUser(DepartmentMark, UserName);
+            if (row == null || !DepartmentPassword(DepartmentMark, Password)) return 0;
+            row.Table.Rows.Remove(row);
+            return 1;
         }
 
         [OperationContract]
