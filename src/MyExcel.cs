@@ -59,13 +59,13 @@ namespace PingGuNet
         }
         public Range Merge(int x, int y, int x1, int y1)
         {
-            Range range = xSt.get_Range(exc.Cells[x, y], exc.Cells[x1, y1]);
+            Range range = xSt.get_Range(xSt.Cells[x, y], xSt.Cells[x1, y1]);
             range.Merge(0);
             return range;
         }
         public Range GetRange(int x, int y, int x1, int y1)
         {
-            Range range = xSt.get_Range(exc.Cells[x, y], exc.Cells[x1, y1]);
+            Range range = xSt.get_Range(xSt.Cells[x, y], xSt.Cells[x1, y1]);
             return range;
         }
         public Range GetAllRange()
@@ -137,9 +137,16 @@ namespace PingGuNet
         public void Save(string filepath)
         {
             // The classic workbook format and exclusive access; the workbook is closed and the
-            // application quit right after, so this object cannot be used again.
-            xBk.SaveAs(filepath, XlFileFormat.xlWorkbookNormal, missing, missing, missing, missing, XlSaveAsAccessMode.xlExclusive, missing, missing, missing, missing, missing);
-            Displose();
+            // application quit right after, even when SaveAs fails, so this object cannot be used
+            // again.
+            try
+            {
+                xBk.SaveAs(filepath, XlFileFormat.xlWorkbookNormal, missing, missing, missing, missing, XlSaveAsAccessMode.xlExclusive, missing, missing, missing, missing, missing);
+            }
+            finally
+            {
+                Displose();
+            }
         }
 
     }

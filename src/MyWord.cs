@@ -22,9 +22,10 @@ namespace PingGuNet
             }
             catch
             {
-                // The exception is not rethrown, so the caller gets an instance whose fields may
-                // be null. Quit checks for null before closing.
+                // Quit checks for null before closing what was opened; the caller gets the
+                // exception.
                 Quit();
+                throw;
             }
         }
 
@@ -41,6 +42,7 @@ namespace PingGuNet
             catch
             {
                 Quit();
+                throw;
             }
         }
 
@@ -48,27 +50,39 @@ namespace PingGuNet
         {
             object obj1 = (object)filename;
             object obj2 = (object)Word.WdSaveFormat.wdFormatDocumentDefault;  //保存Word的格式为默认格式
-            oDoc.SaveAs(ref obj1, ref obj2, 
-               ref oMissing, ref oMissing, ref oMissing, ref oMissing,
-               ref oMissing, ref oMissing, ref oMissing, ref oMissing,
-               ref oMissing, ref oMissing, ref oMissing, ref oMissing,
-               ref oMissing, ref oMissing);
-            // This also closes the document and quits Word, so the instance cannot be used after
-            // saving.
-            Quit();
+            try
+            {
+                oDoc.SaveAs(ref obj1, ref obj2, 
+                   ref oMissing, ref oMissing, ref oMissing, ref oMissing,
+                   ref oMissing, ref oMissing, ref oMissing, ref oMissing,
+                   ref oMissing, ref oMissing, ref oMissing, ref oMissing,
+                   ref oMissing, ref oMissing);
+            }
+            finally
+            {
+                // This also closes the document and quits Word, even when SaveAs fails, so the
+                // instance cannot be used after saving.
+                Quit();
+            }
         }
 
         public void SaveFile_PDF(string filename)
         {
             object obj1 = (object)filename;
             object obj2 = (object)Word.WdSaveFormat.wdFormatPDF;  //保存Word的格式为PDF格式
-            oDoc.SaveAs(ref obj1, ref obj2,
-               ref oMissing, ref oMissing, ref oMissing, ref oMissing,
-               ref oMissing, ref oMissing, ref oMissing, ref oMissing,
-               ref oMissing, ref oMissing, ref oMissing, ref oMissing,
-               ref oMissing, ref oMissing);
-            // This closes Word as well, so write any Word copy before the PDF.
-            Quit();
+            try
+            {
+                oDoc.SaveAs(ref obj1, ref obj2,
+                   ref oMissing, ref oMissing, ref oMissing, ref oMissing,
+                   ref oMissing, ref oMissing, ref oMissing, ref oMissing,
+                   ref oMissing, ref oMissing, ref oMissing, ref oMissing,
+                   ref oMissing, ref oMissing);
+            }
+            finally
+            {
+                // This closes Word as well, so write any Word copy before the PDF.
+                Quit();
+            }
         }
 
         public void Quit()
@@ -107,8 +121,8 @@ namespace PingGuNet
                 oDoc.PageSetup.Orientation = Word.WdOrientation.wdOrientPortrait;
 
 
-            oDoc.PageSetup.PageWidth = oWord.CentimetersToPoints(29.7f);   //A4纸的宽度
-            oDoc.PageSetup.PageHeight = oWord.CentimetersToPoints(21f);//纸张的高度
+            oDoc.PageSetup.PageWidth = oWord.CentimetersToPoints(portrait == 0 ? 29.7f : 21f);   //A4纸的宽度
+            oDoc.PageSetup.PageHeight = oWord.CentimetersToPoints(portrait == 0 ? 21f : 29.7f);//纸张的高度
         }
 
         public void WriteString(string str)
@@ -220,7 +234,7 @@ namespace PingGuNet
         //设置行高度
         public void SetRowHeight(Word.Table table1, int row, float height)
         {
-            table1.Rows[row].SetHeight(height, Word.WdRowHeightRule.wdRowHeightAuto);
+            table1.Rows[row].SetHeight(height, Word.WdRowHeightRule.wdRowHeightAtLeast);
         }
 
         //设置行间距
@@ -246,7 +260,8 @@ namespace PingGuNet
         {
             Object unit = Word.WdUnits.wdParagraph;
             Object extend = 1;
-            oDoc.Range(ref unit, ref extend).Select();
+            oWord.Selection.StartOf(ref unit, ref oMissing);
+            oWord.Selection.EndOf(ref unit, ref extend);
             oWord.Selection.Delete(ref oMissing, ref oMissing);
         }
 

@@ -22,12 +22,12 @@ namespace PingGuNet
         {
             // Width and height are reduced by one because DrawRectangle covers one extra pixel, so
             // the right and bottom edges stay visible.
-            e.Graphics.DrawRectangle(new Pen(Color.FromName("LightGray")), 0, 0, panel5.Width - 1, panel5.Height - 1);
+            e.Graphics.DrawRectangle(Pens.LightGray, 0, 0, panel5.Width - 1, panel5.Height - 1);
         }
 
         private void dataGridView2_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)  //在完成绘制之前发生
         {
-            string strv = dataGridView2.Rows[e.RowIndex].Cells[3].Value.ToString();
+            string strv = Convert.ToString(dataGridView2.Rows[e.RowIndex].Cells[3].Value);
             // Only vehicle-damage appraisal rows turn columns 1 to 3 red.
             if (strv == "车损评估")
             {

@@ -22,11 +22,12 @@ namespace PingGuNet.Tests
             excel.SetRowHeight(2, 30);
             excel.SetColumnWidth(2, 20);
             _Worksheet second = excel.AddSheet("配件");
+            Range mergedAfter = excel.Merge(3, 1, 3, 2);
             excel.Save(path);
 
             Assert.Equal(new[] { "评估报告", "委托编号\t", "\t车损评估", "配件" }, File.ReadAllLines(path));
             Assert.Equal(new[] { 1, 1, 1, 3 }, new[] { merged.Row, merged.Column, merged.LastRow, merged.LastColumn });
-            Assert.Same(merged, first.MergedAreas[0]);
+            Assert.Equal(new[] { merged, mergedAfter }, first.MergedAreas);
             Assert.Equal(30.0, first.RowHeights[2]);
             Assert.Equal(20.0, first.ColumnWidths[2]);
             Assert.Same(second, first.Workbook.ActiveSheet);
@@ -120,6 +121,7 @@ namespace PingGuNet.Tests
                 writer.Write("<w:document xmlns:w=\"http://schemas.openxmlformats.org/wordprocessingml/2006/main\"><w:body>"
                     + "<w:p><w:r><w:t>委托人：</w:t></w:r><w:bookmarkStart w:id=\"0\" w:name=\"WeiTuoRen\"/><w:bookmarkEnd w:id=\"0\"/></w:p>"
                     + "<w:tbl><w:tr><w:tc><w:p><w:r><w:t>配件</w:t></w:r></w:p></w:tc><w:tc><w:p/></w:tc></w:tr></w:tbl>"
+                    + "<w:p><w:bookmarkStart w:id=\"1\" w:name=\"BeiZhu\"/><w:bookmarkEnd w:id=\"1\"/><w:r><w:t>备注</w:t></w:r></w:p>"
                     + "<w:p><w:r><w:t>结论</w:t></w:r></w:p></w:body></w:document>");
             }
             byte[] before = File.ReadAllBytes(template);
@@ -128,10 +130,13 @@ namespace PingGuNet.Tests
             word.GotoPosition("WeiTuoRen");
             word.WriteString("张三");
             word.SetCell(word.oDoc.Tables[1], 1, 2, "100");
+            word.GotoPosition("BeiZhu");
+            word.DeleteParagraph();
             word.SaveFile(path);
 
             Assert.Equal(new[] { "委托人：张三", "配件\t100", "结论" }, File.ReadAllLines(path));
             Assert.Equal(before, File.ReadAllBytes(template));
+            Assert.Throws<FileNotFoundException>(() => new MyWord(template + ".missing"));
         }
 
         [Fact]
@@ -156,6 +161,8 @@ namespace PingGuNet.Tests
             Assert.Equal(595.28f, word.oDoc.PageSetup.PageHeight, 2);
             word.SetPage(1);
             Assert.Equal(Word.WdOrientation.wdOrientPortrait, word.oDoc.PageSetup.Orientation);
+            Assert.Equal(595.28f, word.oDoc.PageSetup.PageWidth, 2);
+            Assert.Equal(841.89f, word.oDoc.PageSetup.PageHeight, 2);
         }
     }
 }

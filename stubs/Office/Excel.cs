@@ -127,6 +127,7 @@ namespace Microsoft.Office.Interop.Excel
         public Range get_Range(object Cell1, object Cell2)
         {
             Range a = (Range)Cell1, b = (Range)Cell2;
+            if (a.Worksheet != this || b.Worksheet != this) throw new System.Runtime.InteropServices.COMException("The cells are on another sheet.");
             return new Range(this, Math.Min(a.Row, b.Row), Math.Min(a.Column, b.Column), Math.Max(a.Row, b.Row), Math.Max(a.Column, b.Column));
         }
         public void Activate()

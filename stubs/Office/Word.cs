@@ -22,7 +22,7 @@ namespace Microsoft.Office.Interop.Word
     public enum WdLineStyle { wdLineStyleSingle }
     public enum WdLineWidth { wdLineWidth100pt, wdLineWidth150pt }
     public enum WdRulerStyle { wdAdjustNone }
-    public enum WdRowHeightRule { wdRowHeightAuto }
+    public enum WdRowHeightRule { wdRowHeightAuto, wdRowHeightAtLeast }
     public enum WdGoToItem { wdGoToBookmark }
     public enum WdUnits { wdParagraph }
 
@@ -85,10 +85,6 @@ namespace Microsoft.Office.Interop.Word
         public PageSetup PageSetup = new PageSetup();
         public Selection Selection;
         public Window ActiveWindow;
-        public Range Range(ref object Start, ref object End)
-        {
-            return new Range { Document = this, Start = Convert.ToInt32(Start), End = Math.Min(Convert.ToInt32(End), Text.Length) };
-        }
         // Text, tables and bookmarks from the template's word/document.xml.
         public void Load(string path)
         {
@@ -162,6 +158,19 @@ namespace Microsoft.Office.Interop.Word
         {
             Start = End = Document.Bookmarks[(string)Name];
         }
+        // Paragraphs are the only unit: the selection's start or end moves to its paragraph's start
+        // or end, past the "\r"; unless Extend is 1 (wdExtend) the selection collapses there.
+        public void StartOf(ref object Unit, ref object Extend)
+        {
+            Start = Start == 0 ? 0 : Document.Text.LastIndexOf('\r', Start - 1) + 1;
+            if (!Equals(Extend, 1)) End = Start;
+        }
+        public void EndOf(ref object Unit, ref object Extend)
+        {
+            int end = Document.Text.IndexOf('\r', End);
+            End = end < 0 ? Document.Text.Length : end + 1;
+            if (!Equals(Extend, 1)) Start = End;
+        }
         public void Delete(ref object Unit, ref object Count)
         {
             Document.Replace(Start, End, "");
@@ -178,11 +187,6 @@ namespace Microsoft.Office.Interop.Word
         public string Text
         {
             set { Cell.Text = value; }
-        }
-        public void Select()
-        {
-            Document.Selection.Start = Start;
-            Document.Selection.End = End;
         }
     }
 
@@ -271,9 +275,10 @@ namespace Microsoft.Office.Interop.Word
         {
             Rows.List.Remove(this);
         }
+        // Under the automatic rule the row takes its content's height, not the one given.
         public void SetHeight(float RowHeight, WdRowHeightRule HeightRule)
         {
-            Height = RowHeight;
+            Height = HeightRule == WdRowHeightRule.wdRowHeightAuto ? 0 : RowHeight;
             this.HeightRule = HeightRule;
         }
     }
