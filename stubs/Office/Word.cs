@@ -144,7 +144,7 @@ namespace Microsoft.Office.Interop.Word
         public int Start, End;
         public Font Font = new Font();
         public ParagraphFormat ParagraphFormat = new ParagraphFormat();
-        public Range Range { get { return new Range { Document = Document, Start = Start, End = End }; } }
+        public Range Range { get { return new Range { Document = Document, Start = Start }; } }
         public void TypeText(string Text)
         {
             Document.Replace(Start, End, Text);
@@ -181,7 +181,7 @@ namespace Microsoft.Office.Interop.Word
     public class Range
     {
         public Document Document;
-        public int Start, End;
+        public int Start;
         public Cell Cell;
         public ParagraphFormat ParagraphFormat = new ParagraphFormat();
         public string Text
@@ -240,7 +240,7 @@ namespace Microsoft.Office.Interop.Word
                 Rows.List.Add(row);
             }
             Columns = new Columns { List = Enumerable.Range(0, Rows.List.Max(r => r.Cells.Count)).Select(c => new Column()).ToList() };
-            Range = new Range { Document = document, Start = position, End = position };
+            Range = new Range { Document = document, Start = position };
         }
         public Document Document;
         public int Position;
