@@ -82,10 +82,9 @@ namespace PingGuNet
         }
         public void SetXAlign(Range range, int align)
         {
-            if (align == 0) range.HorizontalAlignment = Constants.xlHAlignCenter;
-            // Writes an XlVAlign value into HorizontalAlignment, so 1 gives justify only because
-            // both enums share that number; any other value leaves the alignment as it was.
-            if (align == 1) range.HorizontalAlignment = XlVAlign.xlVAlignJustify;
+            if (align == 0) range.HorizontalAlignment = XlHAlign.xlHAlignCenter;
+            // Any other value leaves the alignment as it was.
+            if (align == 1) range.HorizontalAlignment = XlHAlign.xlHAlignJustify;
 
         }
         public void SetRowHeight(int row, int height)

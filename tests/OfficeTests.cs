@@ -53,11 +53,11 @@ namespace PingGuNet.Tests
             MyExcel excel = new MyExcel("Sheet");
             Range range = excel.GetRange(1, 1, 1, 1);
             excel.SetXAlign(range, 0);
-            Assert.Equal(Constants.xlHAlignCenter, range.HorizontalAlignment);
+            Assert.Equal(XlHAlign.xlHAlignCenter, range.HorizontalAlignment);
             excel.SetXAlign(range, 1);
-            Assert.Equal(XlVAlign.xlVAlignJustify, range.HorizontalAlignment);
+            Assert.Equal(XlHAlign.xlHAlignJustify, range.HorizontalAlignment);
             excel.SetXAlign(range, 2);
-            Assert.Equal(XlVAlign.xlVAlignJustify, range.HorizontalAlignment);
+            Assert.Equal(XlHAlign.xlHAlignJustify, range.HorizontalAlignment);
         }
 
         [Fact]

@@ -8,8 +8,7 @@ using System.Linq;
 
 namespace Microsoft.Office.Interop.Excel
 {
-    public enum Constants { xlHAlignCenter }
-    public enum XlVAlign { xlVAlignJustify }
+    public enum XlHAlign { xlHAlignCenter, xlHAlignJustify }
     public enum XlBorderWeight { xlThin, xlMedium }
     public enum XlBordersIndex { xlLeft, xlTop, xlBottom, xlRight }
     public enum XlFileFormat { xlWorkbookNormal }
