@@ -65,13 +65,11 @@ namespace PingGuNet
         }
         public Range GetRange(int x, int y, int x1, int y1)
         {
-            Range range = xSt.get_Range(xSt.Cells[x, y], xSt.Cells[x1, y1]);
-            return range;
+            return xSt.get_Range(xSt.Cells[x, y], xSt.Cells[x1, y1]);
         }
         public Range GetAllRange()
         {
-            Range range = xSt.Rows;
-            return range;
+            return xSt.Rows;
         }
         public void SetFont(Range range, bool bold, int color, int fontsize, string fontname)
         {
