@@ -48,11 +48,11 @@ namespace PingGuNet
 
         public void SaveFile(string filename)
         {
-            object obj1 = (object)filename;
-            object obj2 = (object)Word.WdSaveFormat.wdFormatDocumentDefault;  //保存Word的格式为默认格式
+            object file = filename;
+            object format = Word.WdSaveFormat.wdFormatDocumentDefault;  //保存Word的格式为默认格式
             try
             {
-                oDoc.SaveAs(ref obj1, ref obj2, 
+                oDoc.SaveAs(ref file, ref format, 
                    ref oMissing, ref oMissing, ref oMissing, ref oMissing,
                    ref oMissing, ref oMissing, ref oMissing, ref oMissing,
                    ref oMissing, ref oMissing, ref oMissing, ref oMissing,
@@ -68,11 +68,11 @@ namespace PingGuNet
 
         public void SaveFile_PDF(string filename)
         {
-            object obj1 = (object)filename;
-            object obj2 = (object)Word.WdSaveFormat.wdFormatPDF;  //保存Word的格式为PDF格式
+            object file = filename;
+            object format = Word.WdSaveFormat.wdFormatPDF;  //保存Word的格式为PDF格式
             try
             {
-                oDoc.SaveAs(ref obj1, ref obj2,
+                oDoc.SaveAs(ref file, ref format,
                    ref oMissing, ref oMissing, ref oMissing, ref oMissing,
                    ref oMissing, ref oMissing, ref oMissing, ref oMissing,
                    ref oMissing, ref oMissing, ref oMissing, ref oMissing,
@@ -202,7 +202,7 @@ namespace PingGuNet
         //添加内容
         public void SetCell(Word.Table table1, int row, int column, string str)
         {
-            (table1.Cell(row, column)).Range.Text = str;
+            table1.Cell(row, column).Range.Text = str;
         }
 
         //合并单元格
@@ -250,7 +250,7 @@ namespace PingGuNet
         public void GotoPosition(string bookmark)
         {
             //拖动光标到指定书签位置
-            object mark = (object)bookmark;
+            object mark = bookmark;
             object what = Word.WdGoToItem.wdGoToBookmark;
             // The selection moves to the named bookmark, so text written next goes there.
             oDoc.ActiveWindow.Selection.GoTo(ref what, ref oMissing, ref oMissing, ref mark);
@@ -259,7 +259,7 @@ namespace PingGuNet
         public void DeleteParagraph()
         {
             Object unit = Word.WdUnits.wdParagraph;
-            Object extend = 1;
+            Object extend = Word.WdMovementType.wdExtend;
             oWord.Selection.StartOf(ref unit, ref oMissing);
             oWord.Selection.EndOf(ref unit, ref extend);
             oWord.Selection.Delete(ref oMissing, ref oMissing);

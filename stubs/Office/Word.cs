@@ -25,6 +25,7 @@ namespace Microsoft.Office.Interop.Word
     public enum WdRowHeightRule { wdRowHeightAuto, wdRowHeightAtLeast }
     public enum WdGoToItem { wdGoToBookmark }
     public enum WdUnits { wdParagraph }
+    public enum WdMovementType { wdExtend }
 
     public class _Application
     {
@@ -159,17 +160,17 @@ namespace Microsoft.Office.Interop.Word
             Start = End = Document.Bookmarks[(string)Name];
         }
         // Paragraphs are the only unit: the selection's start or end moves to its paragraph's start
-        // or end, past the "\r"; unless Extend is 1 (wdExtend) the selection collapses there.
+        // or end, past the "\r"; unless Extend is wdExtend the selection collapses there.
         public void StartOf(ref object Unit, ref object Extend)
         {
             Start = Start == 0 ? 0 : Document.Text.LastIndexOf('\r', Start - 1) + 1;
-            if (!Equals(Extend, 1)) End = Start;
+            if (!Equals(Extend, WdMovementType.wdExtend)) End = Start;
         }
         public void EndOf(ref object Unit, ref object Extend)
         {
             int end = Document.Text.IndexOf('\r', End);
             End = end < 0 ? Document.Text.Length : end + 1;
-            if (!Equals(Extend, 1)) Start = End;
+            if (!Equals(Extend, WdMovementType.wdExtend)) Start = End;
         }
         public void Delete(ref object Unit, ref object Count)
         {
