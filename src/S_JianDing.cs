@@ -27,9 +27,9 @@ namespace PingGuNet
 
         private void dataGridView2_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)  //在完成绘制之前发生
         {
-            string strv = Convert.ToString(dataGridView2.Rows[e.RowIndex].Cells[3].Value);
+            string pingGuKind = Convert.ToString(dataGridView2.Rows[e.RowIndex].Cells[3].Value);
             // Only vehicle-damage appraisal rows turn columns 1 to 3 red.
-            if (strv == "车损评估")
+            if (pingGuKind == "车损评估")
             {
                 dataGridView2.Rows[e.RowIndex].Cells[1].Style.ForeColor = Color.Red;
                 dataGridView2.Rows[e.RowIndex].Cells[2].Style.ForeColor = Color.Red;
